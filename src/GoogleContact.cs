@@ -6,12 +6,8 @@ using PELDEBEX.ServerCluster.Entity;
 
 namespace PELDEBEX.ServerCluster.Sync.Google
 {
-    /// <summary>
-    /// This record is registered under the "GoogleCalendar" item name, the same name GoogleCalendar
-    /// uses.
-    /// </summary>
     [Serializable]
-    [Common.Item("GoogleCalendar")]
+    [Common.Item("GoogleContact")]
     public class GoogleContact : ObjectBase<GoogleContact>
     {
         /// <summary>

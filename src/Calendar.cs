@@ -1,0 +1,9 @@
+using System;
+
+namespace PELDEBEX.ServerCluster.Calendar
+{
+    [Serializable]
+    public class Calendar
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace PELDEBEX.ServerCluster.Entity
+{
+    [Serializable]
+    public class Contact
+    {
+    }
+}
