@@ -8,9 +8,9 @@ namespace PELDEBEX.ServerCluster.Client
     public class ContactLong
     {
         public Contact Contact { get; set; }
-        public IList<Property.EmailAddress> EmailAddresses { get; set; }
-        public IList<Property.PhoneNumber> PhoneNumbers { get; set; }
-        public IList<Property.PostAddress> PostAddresses { get; set; }
-        public IList<Property.PhotoLong> Photos { get; set; }
+        public List<Property.EmailAddress> EmailAddresses { get; set; }
+        public List<Property.PhoneNumber> PhoneNumbers { get; set; }
+        public List<Property.PostAddress> PostAddresses { get; set; }
+        public List<Property.PhotoLong> Photos { get; set; }
     }
 }

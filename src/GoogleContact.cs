@@ -35,6 +35,6 @@ namespace PELDEBEX.ServerCluster.Sync.Google
         public bool IsDeleted { get; set; }
         public DateTime Modified { get; set; }
         public ContactLong ContactLong { get; set; }
-        public IList<string> Companies { get; set; }
+        public List<string> Companies { get; set; }
     }
 }

@@ -38,6 +38,7 @@ namespace PELDEBEX.ServerCluster.Sync.Google.Tests
             var copy = (GoogleContact)serializer.ReadObject(stream);
             Assert.Equal("g1", copy.GoogleId);
             Assert.Equal(new[] { "Acme" }, copy.Companies);
+            copy.Companies.Add("Beta");
         }
 
         [Fact]
